@@ -12,10 +12,10 @@ public class FacebookShare : MonoBehaviour
     public virtual void share_Image()
     {
         var link = "https://www.facebook.com/sharer/sharer.php?";
-        var p1 = "u=" + "http://classroomclipart.com/images/gallery/Clipart/Animals/Cat_Clipart/cat-kitten-910.jpg";
-        var p2 = "&caption=" + WWW.EscapeURL("Good3");
+        var urlParam = "u=" + "http://classroomclipart.com/images/gallery/Clipart/Animals/Cat_Clipart/cat-kitten-910.jpg";
+        var captionParam = "&caption=" + WWW.EscapeURL("Good3");
         var url = link;
-        url += Uri.EscapeUriString(p1 + p2);
+        url += Uri.EscapeUriString(urlParam + captionParam);
         Application.OpenURL(url);
     }
 
@@ -23,11 +23,11 @@ public class FacebookShare : MonoBehaviour
     {
         var link = "https://www.facebook.com/sharer/sharer.php?";
         PlayerPrefs.SetFloat("ShareLink", 1f);
-        var p1 = "u=" + "https://play.google.com/store/apps/details?id=com.example.carparking";
-        var p2 = "&caption=" + WWW.EscapeURL("Good3");
-        var p3 = "&description=" + WWW.EscapeURL("Good2");
+        var urlParam = "u=" + "https://play.google.com/store/apps/details?id=com.example.carparking";
+        var captionParam = "&caption=" + WWW.EscapeURL("Good3");
+        var descriptionParam = "&description=" + WWW.EscapeURL("Good2");
         var url = link;
-        url += Uri.EscapeUriString(p1 + p2 + p3);
+        url += Uri.EscapeUriString(urlParam + captionParam + descriptionParam);
         Application.OpenURL(url);
     }
 
